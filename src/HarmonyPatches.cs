@@ -11,8 +11,7 @@ namespace NoCropRest
     {
         static HarmonyPatches()
         {
-            var h = new Harmony("mymod.nocroprest");
-            h.PatchAll();
+            new Harmony("mymod.nocroprest").PatchAll();
             Log.Message("[NoCropRest] 作物永不休眠（光照版）已加载！");
         }
     }
